@@ -1,4 +1,4 @@
-using LitJSON;
+using LitJson;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -11,9 +11,9 @@ namespace lanvivia
 {
     class Program
     {
-        public static string socketServer = "203.0.113.10";   //外网
+        public static string socketServer = System.Configuration.ConfigurationManager.AppSettings["SocketServer"] ?? "203.0.113.10";   //外网
 
-        private static string socketServer2 = "203.0.113.10";   //外网备用
+        private static string socketServer2 = System.Configuration.ConfigurationManager.AppSettings["SocketServer2"] ?? "203.0.113.10";   //外网备用
         public static int socketPort = 9999;
         public static string LigName = "";
         public static string LigPswd = "";
