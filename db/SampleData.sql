@@ -52,7 +52,7 @@ INSERT INTO Table_Follow (UserName, AccountNumber, AccountName, ServerName, Acco
     Deposit, DepositMax, IsOnLine, TimeExpir, TimeLoginFirst, TimeLoginLast, TimeLogoutLast, TimeOrdersUpLoad, IPLoginLast, LoginCount, TimeOnlineTotal)
 VALUES (N'13800138000', N'60004', N'Zhang San', N'Demo-Server02', N'Demo', N'50002', 200, N'USD', N'MT5', N'Profit', N'',
     960, 955, 20, 935, 4775, 0.8, -40, -5, -3, -12, -40,
-    1000, 1000, 1, DATEADD(DAY, 40, GETDATE()), DATEADD(DAY, -30, GETDATE()), DATEADD(HOUR, -3, GETDATE()), DATEADD(DAY, -4, GETDATE()), DATEADD(HOUR, -1, GETDATE()), N'127.0.0.1', 5, 7200);
+    1000, 1000, 1, DATEADD(DAY, -2, GETDATE()), DATEADD(DAY, -30, GETDATE()), DATEADD(HOUR, -3, GETDATE()), DATEADD(DAY, -4, GETDATE()), DATEADD(HOUR, -1, GETDATE()), N'127.0.0.1', 5, 7200);
 
 -- Signal side: OrderTicket < 0, SignalId 0. Follow side: OrderTicket > 0, SignalId of the copied signal.
 INSERT INTO Table_OpenTrades (AccountNumber, SignalId, OrderTicket, OpenTime, OrderType, LotsSize, Symbol, OpenPrice, StopLoss, TakeProfit, CloseTime, ClosePrice, Commission, Swap, Profit) VALUES (N'50001', 0, -1101, DATEADD(HOUR, -20, GETDATE()), N'0', 0.5, N'XAUUSD', 2010.5, 1995, 2040, '1970-01-01 00:00:00', 2013.1, -3.5, -1.2, 130);

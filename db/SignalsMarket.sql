@@ -185,4 +185,4 @@ CREATE TABLE Table_ProfitSplitScheme (
 );
 
 INSERT INTO Table_LoginData (LoginName, LoginPassword) VALUES (N'market', N'market');
-INSERT INTO Table_System (VersionLast) VALUES (N'1.0.0.0');
+INSERT INTO Table_System (VersionLast) VALUES (N'1.0.0');

@@ -80,11 +80,27 @@ namespace lanvivia.Tests
             form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(form, value);
         }
 
-        /// <summary>Calls a handler; returns the texts of the message boxes it showed, each closed with OK.</summary>
-        public static List<string> Click(object form, string handler, EventArgs e = null)
+        /// <summary>Clicks a button or menu item of the form; returns the texts of the message boxes it showed.</summary>
+        public static List<string> Press(object form, string control)
         {
-            var method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return Run(() => method.Invoke(form, new object[] { form, e ?? EventArgs.Empty }));
+            object item = Get<object>(form, control);
+            if (item is ToolStripItem) return Run(((ToolStripItem)item).PerformClick);
+            return Run(((Button)item).PerformClick);
+        }
+
+        /// <summary>Clicks a grid cell as a user does: it becomes current, then CellClick runs.</summary>
+        public static List<string> ClickCell(Form form, DataGridView grid, int column, int row)
+        {
+            grid.CurrentCell = grid[column, row];
+            var method = form.GetType().GetMethod("dataGridView1_CellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Run(() => method.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(column, row) }));
+        }
+
+        /// <summary>Ticks the check box column of the rows whose cell in keyColumn has one of the values.</summary>
+        public static void Tick(DataGridView grid, int checkColumn, int keyColumn, params string[] values)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+                if (values.Contains(row.Cells[keyColumn].Value.ToString())) row.Cells[checkColumn].Value = true;
         }
 
         /// <summary>Runs an action while a timer closes every message box it opens.</summary>
