@@ -34,11 +34,6 @@ class Engine
     static readonly DateTime Base = new(1900, 1, 1);
     static readonly Regex TokRe = new(@"\s+|--[^\n]*|/\*.*?\*/|[Nn]?'(?:[^']|'')*'|\[[^\]]*\]|""[^""]*""|@@?\w+|\d+(?:\.\d*)?(?:[eE][-+]?\d+)?|[\w#$]+|<=|>=|<>|!=|\|\||.", RegexOptions.Singleline);
     static readonly Regex DateRe = new(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$");
-    static readonly HashSet<string> TypeWords = new(StringComparer.OrdinalIgnoreCase)
-    {
-        "int", "integer", "bigint", "smallint", "tinyint", "bit", "real", "float", "datetime", "date", "smalldatetime",
-        "nvarchar", "varchar", "nchar", "char", "ntext", "text", "decimal", "numeric", "money"
-    };
 
     readonly SqliteConnection db;
     readonly object gate = new();
@@ -128,7 +123,7 @@ class Engine
             for (; i < t.Count && t[i].Text != ";"; i++)
             {
                 if (t[i].U == "CASE") cases++;
-                if (t[i].U == "END" && cases-- == 0 && inBlock) break;
+                else if (t[i].U == "END" && cases-- == 0 && inBlock) break;  // the block's END, not a CASE's
                 s.Add(t[i]);
             }
             nodes.Add(new SqlNode(s));
@@ -210,7 +205,9 @@ class Engine
         st.Emit(res);
     }
 
-    static ColType? FromDecl(string d) => d is "" or "INTEGER" or "REAL" or "TEXT" or "BLOB" ? null : d.ToLowerInvariant() switch
+    // SQLite names standard declarations (INT, REAL, ...) in capitals; computed values come as
+    // INTEGER, REAL, TEXT or BLOB.
+    static ColType? FromDecl(string d) => d is "" or "INTEGER" or "REAL" or "TEXT" or "BLOB" ? null : d.Trim().ToLowerInvariant() switch
     {
         "bigint" => ColType.BigInt,
         "int" or "integer" or "smallint" or "tinyint" => ColType.Int,
@@ -251,13 +248,15 @@ class Engine
         {
             string u = t[i].U;
             Tok? prev = i > 0 ? t[i - 1] : null, next = i + 1 < t.Count ? t[i + 1] : null;
-            if (u == "MAX" && i >= 2 && prev!.Text == "(" && next?.Text == ")" && TypeWords.Contains(t[i - 2].Text))
+            if (u == "MAX" && i >= 2 && prev!.Text == "(" && next?.Text == ")" && t[i - 2].U is "NVARCHAR" or "VARCHAR" or "VARBINARY")
             {
                 t.RemoveRange(i - 1, 3);
                 i -= 2;
             }
-            else if (create && TypeWords.Contains(t[i].Text) && t[i].Kind == K.Word && i >= 2 && prev!.Kind is K.Word or K.Ident && t[i - 2].Text is "(" or ",")
-                t[i] = t[i] with { Text = t[i].Text.ToLowerInvariant() };
+            // SQLite reports a declared REAL like a computed value, so real is declared as its
+            // synonym real(24) and stays a 4-byte float in results.
+            else if (create && u == "REAL" && i >= 2 && prev!.Kind is K.Word or K.Ident && t[i - 2].Text is "(" or "," && next?.Text != "(")
+                t[i] = t[i] with { Text = "real(24)" };
             else if (u is "DATEADD" or "DATEDIFF" or "DATEPART" && next?.Text == "(" && i + 2 < t.Count && t[i + 2].Kind == K.Word)
                 t[i + 2] = new(K.Str, "'" + t[i + 2].Text + "'");
             else if (u == "ISNULL" && next?.Text == "(")
