@@ -25,8 +25,8 @@ INSERT INTO Table_Signal (UserName, SignalId, SignalName, AccountNumber, Account
     Deposit, DepositMax, IsOnLine, TimeExpir, TimeLoginFirst, TimeLoginLast, TimeLogoutLast, TimeOrdersUpLoad, IPLoginLast,
     LoginCount, TimeOnlineTotal, ProfitFactor, ExpectedPayoff, TotalTrades, ProfitTrades, Tradesperweek, FirstOrderTime, LastOrderTime, FansAccount, Message)
 VALUES (N'13700137000', 103, N'新开信号', N'50003', N'Li Si', N'Demo-Server02', N'Demo', 100, N'USD', N'MT4',
-    0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
-    0, 0, 1, DATEADD(DAY, 30, GETDATE()), DATEADD(DAY, -1, GETDATE()), DATEADD(HOUR, -1, GETDATE()), DATEADD(DAY, -1, GETDATE()), DATEADD(HOUR, -1, GETDATE()), N'127.0.0.1',
+    1000, 1000, 0, 1000, 0, 0, 0, 0, 0, 0, 0,
+    1000, 1000, 1, DATEADD(DAY, 30, GETDATE()), DATEADD(DAY, -1, GETDATE()), DATEADD(HOUR, -1, GETDATE()), DATEADD(DAY, -1, GETDATE()), DATEADD(HOUR, -1, GETDATE()), N'127.0.0.1',
     1, 600, 0, 0, 0, 0, 0, NULL, NULL, 1, N'');
 
 INSERT INTO Table_Follow (UserName, AccountNumber, AccountName, ServerName, AccountType, SignalAccount, Leverage, Currency, MT, PayMode, SymbolRebate,
@@ -86,6 +86,7 @@ INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Depo
 INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'50001', N'S', -902, DATEADD(DAY, -20, GETDATE()), 2000);
 INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'50001', N'S', -903, DATEADD(DAY, -10, GETDATE()), -1000);
 INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'50002', N'S', -904, DATEADD(DAY, -45, GETDATE()), 5000);
+INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'50003', N'S', -909, DATEADD(DAY, -1, GETDATE()), 1000);
 INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'60001', N'F', 905, DATEADD(DAY, -40, GETDATE()), 2000);
 INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'60002', N'F', 906, DATEADD(DAY, -1, GETDATE()), 3000);
 INSERT INTO Table_MT_Deposit (AccountNumber, S_F, OrderTicket, TimeDeposit, Deposit) VALUES (N'60003', N'F', 907, DATEADD(DAY, -50, GETDATE()), 5000);

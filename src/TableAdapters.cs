@@ -238,16 +238,16 @@ namespace lanvivia.SignalsMarketDataSet2TableAdapters
 
         private int FillGrouped(GroupedTradesTable table, string key, string acc, decimal? days, string side)
         {
-            const string running = " OVER (ORDER BY g.Last, g.k)";
+            const string running = " OVER (ORDER BY g.LastTime, g.k)";
             string sql = "SELECT g.k AS 交易日期, d.Amount AS 初始资金, g.Orders AS 当日单数, SUM(g.Orders)" + running + " AS 累计单数"
                 + ", g.Lots AS 当日手数, SUM(g.Lots)" + running + " AS 累计手数, g.Comm AS 当日佣金, g.Swaps AS 当日库存, g.Net AS 当日盈利"
                 + ", g.Net * 100.0 / NULLIF(d.Amount, 0) AS 当日盈比, SUM(g.Net)" + running + " AS 累计盈利"
                 + ", SUM(g.Net)" + running + " * 100.0 / NULLIF(d.Amount, 0) AS 累计盈比"
-                + " FROM (SELECT k, MAX(CloseTime) AS Last, COUNT(*) AS Orders, SUM(LotsSize) AS Lots, SUM(Commission) AS Comm, SUM(Swap) AS Swaps, SUM(Profit + Commission + Swap) AS Net"
+                + " FROM (SELECT k, MAX(CloseTime) AS LastTime, COUNT(*) AS Orders, SUM(LotsSize) AS Lots, SUM(Commission) AS Comm, SUM(Swap) AS Swaps, SUM(Profit + Commission + Swap) AS Net"
                 + " FROM (SELECT " + key + " AS k, CloseTime, LotsSize, Commission, Swap, Profit FROM Table_ClosedTrades WHERE AccountNumber = @acc AND " + Side
                 + " AND (@days IS NULL OR CloseTime >= DATEADD(DAY, -@days, GETDATE()))) r GROUP BY k) g"
                 + " CROSS JOIN (SELECT SUM(Deposit) AS Amount FROM Table_MT_Deposit WHERE AccountNumber = @acc AND S_F = @side) d"
-                + " ORDER BY g.Last DESC, g.k DESC";
+                + " ORDER BY g.LastTime DESC, g.k DESC";
             return Fill(table, sql, Text("@acc", acc), Text("@side", side), Days(days));
         }
     }

@@ -119,6 +119,7 @@ namespace lanvivia.Tests
         [Fact]
         public void SignalsManageLoadsAllSignalsAndItsQueryFilters()
         {
+            Db.Execute("Update Table_Signal Set Balance=0, Deposit=0 Where AccountNumber='50003'");
             var form = Ui.Child<FormSignalsManage>(main);
             var table = Ui.Get<SignalsMarketDataSet12>(form, "signalsMarketDataSet12").Table_Signal;
             Assert.Equal(new[] { "50001", "50002", "50003" }, Accounts(table));
