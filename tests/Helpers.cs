@@ -75,11 +75,6 @@ namespace lanvivia.Tests
             return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
-        public static void Set(object form, string field, object value)
-        {
-            form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(form, value);
-        }
-
         /// <summary>Clicks a button or menu item of the form; returns the texts of the message boxes it showed.</summary>
         public static List<string> Press(object form, string control)
         {

@@ -109,22 +109,26 @@ namespace lanvivia.Tests
             Assert.Equal(1, Db.Count("Table_Signal", "AccountNumber=@a", "@a", "50003"));
         }
 
-        static string LastRelayLine(int before)
+        static string[] RelayLog()
         {
             string log = Environment.GetEnvironmentVariable("RELAY_LOG");
-            for (int i = 0; i < 50; i++)
-            {
-                string[] lines = File.Exists(log) ? File.ReadAllLines(log) : new string[0];
-                if (lines.Length > before) return lines.Last();
-                Thread.Sleep(100);
-            }
-            return null;
+            return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
         }
 
         static int RelayLines()
         {
-            string log = Environment.GetEnvironmentVariable("RELAY_LOG");
-            return File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+            return RelayLog().Length;
+        }
+
+        static string LastRelayLine(int before)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                string[] lines = RelayLog();
+                if (lines.Length > before) return lines.Last();
+                Thread.Sleep(100);
+            }
+            return null;
         }
 
         [Fact]

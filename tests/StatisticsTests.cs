@@ -38,21 +38,16 @@ namespace lanvivia.Tests
             Application.DoEvents();
         }
 
-        static T Set<T>(FormStatistics form, string field) where T : DataSet
-        {
-            return Ui.Get<T>(form, field);
-        }
-
         [Fact]
         public void OpenTradesAreListedAndGroupedBySymbolAndByStrategy()
         {
             var form = OpenSignal50001();
-            Assert.Equal(3, Set<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_OpenTrades.Count);
-            var bySymbol = Set<SignalsMarketDataSet1>(form, "signalsMarketDataSet1").Table_OpenTrades;
+            Assert.Equal(3, Ui.Get<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_OpenTrades.Count);
+            var bySymbol = Ui.Get<SignalsMarketDataSet1>(form, "signalsMarketDataSet1").Table_OpenTrades;
             var xau = bySymbol.Rows.Cast<DataRow>().Single(r => (string)r["Symbol"] == "XAUUSD");
             Assert.Equal(0.2, (double)xau["NetLots"], 4);
             Assert.Equal(1, xau["BuyDeals"]);
-            var byStrategy = Set<SignalsMarketDataSet6>(form, "signalsMarketDataSet6").Table_OpenTrades;
+            var byStrategy = Ui.Get<SignalsMarketDataSet6>(form, "signalsMarketDataSet6").Table_OpenTrades;
             Assert.Equal(3, byStrategy.Rows[0]["OrdersCount"]);
             Assert.Equal(146.2, (double)byStrategy.Rows[0]["ProfitTotal"], 2);
             Ui.Paint(Ui.Get<DataGridView>(form, "dataGridView3"));
@@ -63,7 +58,7 @@ namespace lanvivia.Tests
         {
             var form = OpenSignal50001();
             Select(form, "tabPage2");
-            var closed = Set<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_ClosedTrades;
+            var closed = Ui.Get<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_ClosedTrades;
             Assert.Equal(8, closed.Count);
             Assert.All(Ui.Column(closed, "OrderTicket"), t => Assert.True((long)t < 0));
             // Newest first; the running profit adds up in time order, so the newest row holds the total.
@@ -86,7 +81,7 @@ namespace lanvivia.Tests
         {
             var form = OpenSignal50001();
             Select(form, "tabPage3");
-            var grouped = Set<SignalsMarketDataSet2>(form, "signalsMarketDataSet2").Table_ClosedTrades;
+            var grouped = Ui.Get<SignalsMarketDataSet2>(form, "signalsMarketDataSet2").Table_ClosedTrades;
             var grid = Ui.Get<DataGridView>(form, "dataGridView4");
             var chart1 = Ui.Get<Chart>(form, "chart1");
             var buttons = new[] { "fillByDaysNumberToolStripButton", "fillByWeekToolStripButton", "fillByMonthToolStripButton", "fillBySignalIdToolStripButton", "fillBySymbolToolStripButton" };
@@ -115,7 +110,7 @@ namespace lanvivia.Tests
         {
             var form = OpenSignal50001();
             Select(form, "tabPage4");
-            var equity = Set<SignalsMarketDataSet3>(form, "signalsMarketDataSet3").Table_MtEquity;
+            var equity = Ui.Get<SignalsMarketDataSet3>(form, "signalsMarketDataSet3").Table_MtEquity;
             Assert.Equal(5, equity.Count);
             Ui.Get<ToolStripTextBox>(form, "daysToolStripTextBox2").Text = "10";
             Assert.Empty(Ui.Press(form, "fillByToolStripButton"));
@@ -126,11 +121,11 @@ namespace lanvivia.Tests
             Assert.Equal(200 * 100.0 / (12650 - 200), chart5.Series[0].Points.First().YValues[0], 4);
 
             Select(form, "tabPage5");
-            var deposits = Set<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_MT_Deposit;
+            var deposits = Ui.Get<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_MT_Deposit;
             Assert.Equal(new[] { 10000.0, 12000.0, 11000.0 }, Ui.Column(deposits, "累计入金").Cast<double>());
 
             Select(form, "tabPage7");
-            var days = Set<GroupbyDay>(form, "groupbyDay").Table_GroupbyDay;
+            var days = Ui.Get<GroupbyDay>(form, "groupbyDay").Table_GroupbyDay;
             Assert.Equal(4, days.Count);
             Assert.Equal(2.21, (double)days.Rows[0]["当日盈比"], 2);
             Ui.Paint(Ui.Get<DataGridView>(form, "dataGridView8"));
@@ -198,7 +193,7 @@ namespace lanvivia.Tests
             var form = main.MdiChildren.OfType<FormStatistics>().Single();
             Assert.Equal("跟单账户60001统计分析", form.Text);
             Select(form, "tabPage2");
-            Assert.Equal(new object[] { 3002L, 3001L }, Ui.Column(Set<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_ClosedTrades, "OrderTicket"));
+            Assert.Equal(new object[] { 3002L, 3001L }, Ui.Column(Ui.Get<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_ClosedTrades, "OrderTicket"));
             Select(form, "tabPage6");
             Assert.False(Ui.Get<RichTextBox>(form, "richTextBox1").Visible);
             // Clicking the same account again activates the open window.
