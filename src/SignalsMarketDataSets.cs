@@ -104,7 +104,11 @@ namespace lanvivia
     /// <summary>Closed trades grouped by day, week, month, SignalId or Symbol (SignalsMarketDataSet2).</summary>
     public class GroupedTradesTable : DataLayerTable
     {
-        public GroupedTradesTable() : base("Table_ClosedTrades", ColumnLists.Grouped) { }
+        public GroupedTradesTable() : base("Table_ClosedTrades", ColumnLists.Grouped)
+        {
+            // The statistics handlers re-add 交易日期 to retype it; Mono's grid reads bound cells by position, so it stays first.
+            Columns.CollectionChanged += (sender, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add && ((DataColumn)e.Element).ColumnName == "交易日期") ((DataColumn)e.Element).SetOrdinal(0); };
+        }
     }
 
     public class MtEquityTable : DataLayerTable

@@ -17,10 +17,10 @@ namespace lanvivia
         protected const string Online = "(@online IS NULL OR a.IsOnLine = @online)";
 
         // Computed columns of signal and follow accounts (alias a), c = the side's closed-trade totals.
-        private const string AccountSql = "(a.Balance - a.Deposit) * 100.0 / NULLIF(a.Deposit, 0) AS 复利盈比, a.ProfitHistory * 100.0 / NULLIF(a.Deposit, 0) AS 已盈比例, "
-            + "a.ProfitFloat * 100.0 / NULLIF(a.Balance, 0) AS 浮盈比例, a.Equity - a.Deposit AS 实际盈亏, (a.Equity - a.Deposit) * 100.0 / NULLIF(a.Deposit, 0) AS 实盈比例, "
-            + "a.ProfitToday * 100.0 / NULLIF(a.Balance, 0) AS 今日盈比, a.Profit7days * 100.0 / NULLIF(a.Balance, 0) AS 十日盈比, a.Profit30days * 100.0 / NULLIF(a.Balance, 0) AS 本月盈比, "
-            + "ISNULL(c.Profit90, 0) * 100.0 / NULLIF(a.Balance, 0) AS 季度盈比, "
+        private const string AccountSql = "ISNULL((a.Balance - a.Deposit) * 100.0 / NULLIF(a.Deposit, 0), 0) AS 复利盈比, ISNULL(a.ProfitHistory * 100.0 / NULLIF(a.Deposit, 0), 0) AS 已盈比例, "
+            + "ISNULL(a.ProfitFloat * 100.0 / NULLIF(a.Balance, 0), 0) AS 浮盈比例, a.Equity - a.Deposit AS 实际盈亏, ISNULL((a.Equity - a.Deposit) * 100.0 / NULLIF(a.Deposit, 0), 0) AS 实盈比例, "
+            + "ISNULL(a.ProfitToday * 100.0 / NULLIF(a.Balance, 0), 0) AS 今日盈比, ISNULL(a.Profit7days * 100.0 / NULLIF(a.Balance, 0), 0) AS 十日盈比, ISNULL(a.Profit30days * 100.0 / NULLIF(a.Balance, 0), 0) AS 本月盈比, "
+            + "ISNULL(ISNULL(c.Profit90, 0) * 100.0 / NULLIF(a.Balance, 0), 0) AS 季度盈比, "
             + "ISNULL(a.TimeOnlineTotal, 0) + CASE WHEN a.IsOnLine = 1 AND a.TimeLoginLast IS NOT NULL THEN DATEDIFF(SECOND, a.TimeLoginLast, GETDATE()) ELSE 0 END AS 在线时长";
 
         protected static readonly string SignalSelect = "SELECT " + ColumnLists.Names(ColumnLists.Signal, "a.") + ", " + AccountSql
@@ -241,8 +241,8 @@ namespace lanvivia.SignalsMarketDataSet2TableAdapters
             const string running = " OVER (ORDER BY g.LastTime, g.k)";
             string sql = "SELECT g.k AS 交易日期, d.Amount AS 初始资金, g.Orders AS 当日单数, SUM(g.Orders)" + running + " AS 累计单数"
                 + ", g.Lots AS 当日手数, SUM(g.Lots)" + running + " AS 累计手数, g.Comm AS 当日佣金, g.Swaps AS 当日库存, g.Net AS 当日盈利"
-                + ", g.Net * 100.0 / NULLIF(d.Amount, 0) AS 当日盈比, SUM(g.Net)" + running + " AS 累计盈利"
-                + ", SUM(g.Net)" + running + " * 100.0 / NULLIF(d.Amount, 0) AS 累计盈比"
+                + ", ISNULL(g.Net * 100.0 / NULLIF(d.Amount, 0), 0) AS 当日盈比, SUM(g.Net)" + running + " AS 累计盈利"
+                + ", ISNULL(SUM(g.Net)" + running + " * 100.0 / NULLIF(d.Amount, 0), 0) AS 累计盈比"
                 + " FROM (SELECT k, MAX(CloseTime) AS LastTime, COUNT(*) AS Orders, SUM(LotsSize) AS Lots, SUM(Commission) AS Comm, SUM(Swap) AS Swaps, SUM(Profit + Commission + Swap) AS Net"
                 + " FROM (SELECT " + key + " AS k, CloseTime, LotsSize, Commission, Swap, Profit FROM Table_ClosedTrades WHERE AccountNumber = @acc AND " + Side
                 + " AND (@days IS NULL OR CloseTime >= DATEADD(DAY, -@days, GETDATE()))) r GROUP BY k) g"

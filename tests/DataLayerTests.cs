@@ -123,8 +123,9 @@ namespace lanvivia.Tests
             var form = Ui.Child<FormSignalsManage>(main);
             var table = Ui.Get<SignalsMarketDataSet12>(form, "signalsMarketDataSet12").Table_Signal;
             Assert.Equal(new[] { "50001", "50002", "50003" }, Accounts(table));
-            // A zero deposit or balance leaves the ratio empty.
-            Assert.Equal(DBNull.Value, table.Rows.Cast<DataRow>().Single(r => (string)r["AccountNumber"] == "50003")["复利盈比"]);
+            // A zero deposit or balance gives a 0 ratio, which the owner's signal grid paints.
+            Assert.Equal(0.0, table.Rows.Cast<DataRow>().Single(r => (string)r["AccountNumber"] == "50003")["复利盈比"]);
+            Ui.Paint(Ui.Get<DataGridView>(Ui.Child<FormSignals>(main, f => f.UserName = "13700137000"), "dataGridView1"));
 
             Ui.Get<ToolStripComboBox>(form, "accountTypeToolStripTextBox").Text = "Demo";
             Ui.Press(form, "fillByToolStripButton");

@@ -91,6 +91,9 @@ namespace lanvivia.Tests
                 Assert.Empty(Ui.Press(form, buttons[i]));
                 Assert.Equal(headers[i], grid.Columns[10].HeaderText);
                 Assert.Equal(grouped.Count, chart1.Series[0].Points.Count);
+                // Each grid column reads its own table column after 交易日期 is re-added.
+                Assert.Equal(grouped.Rows[0]["交易日期"], grid[1, 0].Value);
+                Assert.Equal(11000.0, grid[2, 0].Value);
                 Ui.Paint(grid);
             }
             Assert.Equal(new[] { "EURUSD", "GBPUSD", "XAUUSD" }, Ui.Column(grouped, "交易日期").Cast<string>().OrderBy(s => s));
@@ -186,6 +189,7 @@ namespace lanvivia.Tests
         [Fact]
         public void FollowAccountWindowShowsTheFollowSide()
         {
+            Db.Execute("Delete From Table_MT_Deposit Where AccountNumber='60001'");
             var follow = Ui.Child<FormFolow>(main, f => f.UserName = "13800138000");
             var grid = Ui.Get<DataGridView>(follow, "dataGridView1");
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[2].Value == "60001").Index;
@@ -194,6 +198,10 @@ namespace lanvivia.Tests
             Assert.Equal("跟单账户60001统计分析", form.Text);
             Select(form, "tabPage2");
             Assert.Equal(new object[] { 3002L, 3001L }, Ui.Column(Ui.Get<SignalsMarketDataSet>(form, "signalsMarketDataSet").Table_ClosedTrades, "OrderTicket"));
+            // Without deposit rows the period ratios are 0, and the grid paints them.
+            Select(form, "tabPage3");
+            Assert.All(Ui.Column(Ui.Get<SignalsMarketDataSet2>(form, "signalsMarketDataSet2").Table_ClosedTrades, "当日盈比"), r => Assert.Equal(0.0, r));
+            Ui.Paint(Ui.Get<DataGridView>(form, "dataGridView4"));
             Select(form, "tabPage6");
             Assert.False(Ui.Get<RichTextBox>(form, "richTextBox1").Visible);
             // Clicking the same account again activates the open window.
