@@ -107,7 +107,7 @@ namespace lanvivia
         public GroupedTradesTable() : base("Table_ClosedTrades", ColumnLists.Grouped)
         {
             // The statistics handlers re-add 交易日期 to retype it; Mono's grid reads bound cells by position, so it stays first.
-            Columns.CollectionChanged += (sender, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add && ((DataColumn)e.Element).ColumnName == "交易日期") ((DataColumn)e.Element).SetOrdinal(0); };
+            Columns.CollectionChanged += (sender, e) => { if (e.Action == System.ComponentModel.CollectionChangeAction.Add && e.Element is DataColumn column && column.ColumnName == "交易日期") column.SetOrdinal(0); };
         }
     }
 

@@ -20,7 +20,7 @@ namespace lanvivia
         private const string AccountSql = "ISNULL((a.Balance - a.Deposit) * 100.0 / NULLIF(a.Deposit, 0), 0) AS 复利盈比, ISNULL(a.ProfitHistory * 100.0 / NULLIF(a.Deposit, 0), 0) AS 已盈比例, "
             + "ISNULL(a.ProfitFloat * 100.0 / NULLIF(a.Balance, 0), 0) AS 浮盈比例, a.Equity - a.Deposit AS 实际盈亏, ISNULL((a.Equity - a.Deposit) * 100.0 / NULLIF(a.Deposit, 0), 0) AS 实盈比例, "
             + "ISNULL(a.ProfitToday * 100.0 / NULLIF(a.Balance, 0), 0) AS 今日盈比, ISNULL(a.Profit7days * 100.0 / NULLIF(a.Balance, 0), 0) AS 十日盈比, ISNULL(a.Profit30days * 100.0 / NULLIF(a.Balance, 0), 0) AS 本月盈比, "
-            + "ISNULL(ISNULL(c.Profit90, 0) * 100.0 / NULLIF(a.Balance, 0), 0) AS 季度盈比, "
+            + "ISNULL(c.Profit90 * 100.0 / NULLIF(a.Balance, 0), 0) AS 季度盈比, "
             + "ISNULL(a.TimeOnlineTotal, 0) + CASE WHEN a.IsOnLine = 1 AND a.TimeLoginLast IS NOT NULL THEN DATEDIFF(SECOND, a.TimeLoginLast, GETDATE()) ELSE 0 END AS 在线时长";
 
         protected static readonly string SignalSelect = "SELECT " + ColumnLists.Names(ColumnLists.Signal, "a.") + ", " + AccountSql
