@@ -19,7 +19,7 @@ namespace lanvivia
         public static string LigPswd = "";
         public static string SqlServer = "Data Source=" + socketServer + ";Initial Catalog=SignalsMarket;Persist Security Info=True;";
 
-        public static string strconnect = SqlServer + "User ID=temp;Password=<db-password>";
+        public static string strconnect = SqlServer + System.Configuration.ConfigurationManager.AppSettings["SqlLogin"];
         [STAThread]
         static void Main()
         {
@@ -35,7 +35,7 @@ namespace lanvivia
             {
                 socketServer = socketServer2;
                 SqlServer = "Data Source=" + socketServer + ";Initial Catalog=SignalsMarket;Persist Security Info=True;";
-                strconnect = SqlServer + "User ID=temp;Password=<db-password>";
+                strconnect = SqlServer + System.Configuration.ConfigurationManager.AppSettings["SqlLogin"];
             }
             using (SqlConnection SqlConnTestLogin = new SqlConnection(strconnect))
             {
@@ -88,7 +88,7 @@ namespace lanvivia
             SmtpClient SmtpMail = new SmtpClient("smtp.qq.com", 587);   //smtp服务器，端口
             SmtpMail.EnableSsl = true;  //SMTP服务器是否要用SSL连接
             SmtpMail.UseDefaultCredentials = false;    //是否使用默认的凭据
-            SmtpMail.Credentials = new NetworkCredential("sender@mail.example", "<smtp-password>");    //登录帐号和密码
+            SmtpMail.Credentials = new NetworkCredential("sender@mail.example", System.Configuration.ConfigurationManager.AppSettings["MailPassword"]);    //登录帐号和密码
             SmtpMail.DeliveryMethod = SmtpDeliveryMethod.Network;   //以网络方式发送
             try
             {
@@ -99,8 +99,11 @@ namespace lanvivia
                 MessageBox.Show("发送邮件失败：" +  e.Message);
                 throw;
             }
-            mail.Dispose();
-            SmtpMail.Dispose();
+            finally
+            {
+                mail.Dispose();
+                SmtpMail.Dispose();
+            }
         }
     }
 }

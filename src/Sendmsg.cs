@@ -14,9 +14,9 @@ namespace lanvivia
         {
         public static void SendMobileMsg(string MbNumber, string Mbcode)
         {
-            string url = "http://106.ihuyi.com/webservice/sms.php?method=Submit";
+            string url = "https://106.ihuyi.com/webservice/sms.php?method=Submit";
             string account = "<sms-account>";
-            string pswd = "<sms-api-key>";
+            string pswd = System.Configuration.ConfigurationManager.AppSettings["SmsPassword"];
             string mobile = MbNumber;
             String content = "您的验证码是：" + Mbcode + "，请不要把验证码泄露给其他人，如非本人操作，请不用理会。";
             String postStrTpl = "account={0}&password={1}&mobile={2}&content={3}";
@@ -32,7 +32,16 @@ namespace lanvivia
             stream.Flush();
             stream.Close();
 
-            HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+            HttpWebResponse res;
+            try
+            {
+                res = (HttpWebResponse)req.GetResponse();
+            }
+            catch (WebException e) when (e.Response != null)
+            {
+                res = (HttpWebResponse)e.Response;
+            }
+            using (res)
             if (res.StatusCode == HttpStatusCode.OK)
             {
                 StreamReader sr = new StreamReader(res.GetResponseStream(), System.Text.Encoding.UTF8);

@@ -30,6 +30,11 @@ namespace lanvivia.Tests
             Assert.Empty(boxes);
             Assert.True(opened);
             Assert.EndsWith("User ID=market;Password=market", Program.strconnect);
+            // The start-up, mail and SMS passwords come from App.config, not from the program file.
+            var latin1 = System.Text.Encoding.GetEncoding(28591);
+            string binary = latin1.GetString(System.IO.File.ReadAllBytes(typeof(Program).Assembly.Location));
+            foreach (string secret in new[] { "Password=<db-password>", "<smtp-password>", "<sms-api-key>" })
+                Assert.DoesNotContain(latin1.GetString(System.Text.Encoding.Unicode.GetBytes(secret)), binary);
         }
 
         static List<string> LogIn(string user, string password)
