@@ -59,6 +59,7 @@ namespace lanvivia
 				{
 					connect.Open();
 					SqlCommand command = connect.CreateCommand();
+					command.Transaction = connect.BeginTransaction();
 					// 删除选中的跟单账户
 					foreach (DataGridViewRow dr in dataGridView1.Rows)
 					{
@@ -73,9 +74,10 @@ namespace lanvivia
 							command.Parameters.AddWithValue("@AccountNumber", MTNumber);
 							command.Parameters.AddWithValue("@UserName", UserName);
 							command.CommandText = "Select IsOnLine From Table_Follow Where AccountNumber=@AccountNumber";
-							// Checked row by row with no transaction: hitting an online account
-							// stops the loop, and rows already deleted stay deleted.
-							if (Boolean.Parse(command.ExecuteScalar().ToString()) == true)
+							// Checked row by row in one transaction: hitting an online account
+							// stops the loop, and rows already deleted are rolled back. An account
+							// that is already gone reads as offline.
+							if (Convert.ToBoolean(command.ExecuteScalar()) == true)
 							{
 								MessageBox.Show("你不能删除在线的帐户");
 								connect.Close();
@@ -107,11 +109,12 @@ namespace lanvivia
 								command.CommandText = "Delete From Table_MtEquity Where AccountNumber=@AccountNumber";
 								command.ExecuteNonQuery();
 								// 删除该账户对用户表Table_User的关联
-								command.CommandText = "UPDATE Table_User SET MTAccount=REPLACE(MTAccount,','+@AccountNumber,'') WHERE UserName=@UserName";
+								command.CommandText = "UPDATE Table_User SET MTAccount=SUBSTRING(REPLACE(MTAccount+',',','+@AccountNumber+',',','),1,LEN(REPLACE(MTAccount+',',','+@AccountNumber+',',','))-1) WHERE UserName=@UserName";
 								command.ExecuteNonQuery();
 							}
 						}
 					}
+					command.Transaction.Commit();
 					connect.Close();
 				}
 

@@ -41,12 +41,12 @@ namespace lanvivia
                 string Deposit = dataGridView1[26,e.RowIndex].Value.ToString();
 
                 bool childrenIsOn = false;
-                // An open child whose title contains the number anywhere counts as a match, so
-                // "123" also matches the window for account 1234. ToArray takes a snapshot of the
-                // child list before looping.
+                // An open child whose title holds "账户<number>统计分析" counts as a match, so
+                // "123" does not match the window for account 1234. ToArray takes a snapshot of
+                // the child list before looping.
                 foreach (Form item in MdiParent.MdiChildren.ToArray())
                 {
-                    if (item.Text.Contains(MtNumber) == true)
+                    if (item.Text.Contains("账户" + MtNumber + "统计分析") == true)
                     {
                         item.Activate();
                         childrenIsOn = true;
@@ -61,10 +61,9 @@ namespace lanvivia
                     frm.Text = "跟单账户" + MtNumber + "统计分析";
 
                     frm.mtNumber = MtNumber;
-                    // An empty deposit or balance cell makes float.Parse throw, and nothing in
-                    // this handler catches it.
-                    frm.deposit = float.Parse(Deposit);
-                    frm.Balance = float.Parse(dataGridView1[6, e.RowIndex].Value.ToString());
+                    // An empty deposit or balance cell leaves that value 0.
+                    float.TryParse(Deposit, out frm.deposit);
+                    double.TryParse(dataGridView1[6, e.RowIndex].Value.ToString(), out frm.Balance);
 
                     // "F" marks the follow side, the same S_F value the delete filters on.
                     frm.SorF = "F";
@@ -292,9 +291,9 @@ namespace lanvivia
 
 
         /// <summary>
-        /// Deletes every ticked row's account one at a time on a single reused command, with no
-        /// transaction. If a Real or online account is met, the loop returns there, and any rows
-        /// handled before it stay deleted.
+        /// Deletes every ticked row's account one at a time on a single reused command, in one
+        /// transaction. If a Real or online account is met, or a statement fails, the loop ends
+        /// there and the rows handled before it are rolled back.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -305,6 +304,7 @@ namespace lanvivia
                 {
                     connection.Open();
                     SqlCommand command = connection.CreateCommand();
+                    command.Transaction = connection.BeginTransaction();
 
                     foreach (DataGridViewRow item in dataGridView1.Rows)
                     {
@@ -322,8 +322,8 @@ namespace lanvivia
 
                                 command.CommandText = "Select AccountType From Table_Follow Where AccountNumber=@AccountNumber";
                                 // If the account is gone from Table_Follow, ExecuteScalar returns
-                                // null and ToString throws.
-                                string slaverAccountType = command.ExecuteScalar().ToString();
+                                // null, read as "".
+                                string slaverAccountType = Convert.ToString(command.ExecuteScalar());
                                 if (slaverAccountType == "Real")
                                 {
                                     MessageBox.Show("你不能删除真实账户，只能删除模拟账户");
@@ -332,9 +332,10 @@ namespace lanvivia
                                 }
 
 
-                                // The online flag comes from the grid as it was last loaded, not
-                                // from the database.
-                                bool isonline = bool.Parse(item.Cells[5].Value.ToString());
+                                // The online flag comes from the database, not from the grid as it
+                                // was last loaded.
+                                command.CommandText = "Select IsOnLine From Table_Follow Where AccountNumber=@AccountNumber";
+                                bool isonline = Convert.ToBoolean(command.ExecuteScalar());
                                 if (isonline == true)
                                 {
                                     MessageBox.Show("你不能删除在线的帐户");
@@ -384,6 +385,7 @@ namespace lanvivia
                         }
                     }
 
+                    command.Transaction.Commit();
                     connection.Close();
                 }
 

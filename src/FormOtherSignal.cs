@@ -25,18 +25,20 @@ namespace lanvivia
             {
                 string signalId = dataGridView1.CurrentCell.Value.ToString();
                 string mtNumber = dataGridView1[1, e.RowIndex].Value.ToString();
-                // Indices follow the designer's AddRange order: 23 is DepositMax (22 is Deposit)
+                // Indices follow the designer's AddRange order: 22 is Deposit (23 is DepositMax)
                 // and 24 is WithDraw30Days. Reordering the columns breaks these lookups.
-                string deposit = dataGridView1[23, e.RowIndex].Value.ToString();
+                string deposit = dataGridView1[22, e.RowIndex].Value.ToString();
                 FormProfitBy f1 = new FormProfitBy();
                 f1.Text = "查询信号源" + signalId + "帮我赚取的收益";
                 f1.UserName = this.UserName;
                 f1.SignalId = int.Parse(signalId);
                 f1.mtNumber = mtNumber;
                 f1.SorF = "S";  //signal
-                f1.deposit = float.Parse(deposit);
-                // Balance less 30-day withdrawals, e.g. 1000 - 200 = 800.
-                f1.Balance = float.Parse(dataGridView1[3, e.RowIndex].Value.ToString()) - float.Parse(dataGridView1[24, e.RowIndex].Value.ToString()); ;
+                float.TryParse(deposit, out f1.deposit);
+                // Balance less 30-day withdrawals, e.g. 1000 - 200 = 800; an empty deposit or
+                // balance cell counts as 0.
+                float.TryParse(dataGridView1[3, e.RowIndex].Value.ToString(), out f1.Balance);
+                f1.Balance -= float.Parse(dataGridView1[24, e.RowIndex].Value.ToString());
                 f1.mdiForm = this.MdiParent;
                 f1.Show();
                 f1.Activate();

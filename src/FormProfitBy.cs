@@ -50,10 +50,10 @@ namespace lanvivia
         // 查看信号账户的统计分析，已打开则激活
         private void button1_Click(object sender, EventArgs e)
         {
-            // Same substring title match as FormSignals.
+            // Same title match as FormSignals.
             foreach (Form childForm in mdiForm.MdiChildren)
             {
-                if (childForm.Text.Contains(mtNumber))
+                if (childForm.Text.Contains("账户" + mtNumber + "统计分析"))
                 {
                     childForm.Activate();
                     return;

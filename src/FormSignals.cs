@@ -255,14 +255,14 @@ namespace lanvivia
             // An empty box passes null instead of false. The designer preloads "True", so the
             // first query filters on online accounts.
             bool? online = null;
-            if (onlineToolStripTextBox.Text != "")
-            {
-                // Convert.ToBoolean accepts only true/false text, ignoring case. Other text throws
-                // here, before the try below.
-                online = (Convert.ToBoolean(onlineToolStripTextBox.Text));
-            }
             try
             {
+                if (onlineToolStripTextBox.Text != "")
+                {
+                    // Convert.ToBoolean accepts only true/false text, ignoring case. Other text
+                    // throws here, and the catch below shows the message.
+                    online = (Convert.ToBoolean(onlineToolStripTextBox.Text));
+                }
                 this.table_SignalTableAdapter.FillByParameter(this.signalsMarketDataSet.Table_Signal, usernameToolStripTextBox.Text, signalidToolStripTextBox.Text, toolStripTextBoxMtNumber.Text, mtToolStripTextBox.Text, online);
             }
             catch (System.Exception ex)
@@ -292,10 +292,10 @@ namespace lanvivia
                     string d = dataGridView1[2, e.RowIndex].Value.ToString();
                     bool ifch = false;
                     // Requires this form to be an MDI child. The match is a substring test on
-                    // window titles, so any title containing the account number counts.
+                    // window titles, so any title containing "账户<number>统计分析" counts.
                     foreach (Form childForm in MdiParent.MdiChildren.ToArray())
                     {
-                        if (childForm.Text.Contains(b))
+                        if (childForm.Text.Contains("账户" + b + "统计分析"))
                         {
                             childForm.Activate();
                             ifch = true;
@@ -311,8 +311,8 @@ namespace lanvivia
                         // matches on next time.
                         frm.Text = "信号" + a + " 账户" + b + "统计分析";
                         frm.mtNumber = b;
-                        frm.deposit = float.Parse(c);
-                        frm.Balance = float.Parse(d);
+                        float.TryParse(c, out frm.deposit);
+                        double.TryParse(d, out frm.Balance);
                         frm.SorF = "S";
                         frm.Show();
                         frm.Activate();

@@ -65,6 +65,7 @@ namespace lanvivia
                     conn.Open();
 
                     System.Data.SqlClient.SqlCommand Comm = conn.CreateCommand();
+                    Comm.Transaction = conn.BeginTransaction();
 
                     foreach (DataGridViewRow r in dataGridView1.Rows)
                     {
@@ -76,8 +77,8 @@ namespace lanvivia
                                 string maccount = r.Cells[4].Value.ToString();
                                 
                                 // Index 13 is the IsOnLine column. The method returns at the first
-                                // online row, so selected rows earlier in the grid are already
-                                // deleted and no success message is shown.
+                                // online row, so selected rows earlier in the grid are rolled back
+                                // and no success message is shown.
                                 if (bool.Parse(r.Cells[13].Value.ToString())==true)
                                 {
                                     MessageBox.Show("你不能删除在线的帐户");
@@ -129,8 +130,8 @@ namespace lanvivia
                                     Comm.ExecuteNonQuery();
 
                                     // Strips ",account" from the comma list, e.g. ",111,222" with
-                                    // account 111 becomes ",222".
-                                    Comm.CommandText = "UPDATE Table_User SET MTAccount=REPLACE(MTAccount,','+@AccountNumber,'') WHERE UserName=@UserName";
+                                    // account 111 becomes ",222"; ",1111" stays.
+                                    Comm.CommandText = "UPDATE Table_User SET MTAccount=SUBSTRING(REPLACE(MTAccount+',',','+@AccountNumber+',',','),1,LEN(REPLACE(MTAccount+',',','+@AccountNumber+',',','))-1) WHERE UserName=@UserName";
 
                                     Comm.ExecuteNonQuery();
                                 }
@@ -142,6 +143,7 @@ namespace lanvivia
 
                     }
 
+                    Comm.Transaction.Commit();
                     conn.Close();
                     
                 }

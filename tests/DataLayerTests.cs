@@ -56,6 +56,10 @@ namespace lanvivia.Tests
             Ui.Get<ToolStripComboBox>(form, "mtToolStripTextBox").Text = "MT5";
             Ui.Press(form, "fillByParameterToolStripButton");
             Assert.Equal(new[] { "50002" }, Accounts(table));
+            // Online text other than true or false is reported, not thrown.
+            Ui.Get<ToolStripComboBox>(form, "onlineToolStripTextBox").Text = "在线";
+            Assert.Single(Ui.Press(form, "fillByParameterToolStripButton"));
+            Assert.Equal(new[] { "50002" }, Accounts(table));
         }
 
         [Fact]

@@ -38,6 +38,24 @@ namespace lanvivia.Tests
             Assert.Equal(1, Db.Count("Table_Follow", acc, "@a", "60004"));
         }
 
+        [Fact]
+        public void FollowDeleteThatFailsPartWayKeepsTheWholeAccount()
+        {
+            var form = Ui.Child<FormFolow>(main, f => f.UserName = "13800138000");
+            Ui.Tick(Ui.Get<DataGridView>(form, "dataGridView1"), 1, 2, "60001");
+            Db.Execute("ALTER TABLE Table_GroupbyDay RENAME TO Table_GroupbyDay_Away");   // its delete fails
+            try
+            {
+                Assert.Throws<System.Data.SqlClient.SqlException>(() => Ui.Press(form, "button1"));
+            }
+            finally
+            {
+                Db.Execute("ALTER TABLE Table_GroupbyDay_Away RENAME TO Table_GroupbyDay");
+            }
+            Assert.Equal(1, Db.Count("Table_Follow", "AccountNumber=@a", "@a", "60001"));
+            Assert.Equal(2, Db.Count("Table_ClosedTrades", "AccountNumber=@a", "@a", "60001"));
+        }
+
         [Theory]
         [InlineData("60002", "你不能删除真实账户，只能删除模拟账户")]
         [InlineData("60004", "你不能删除在线的帐户")]
@@ -53,13 +71,17 @@ namespace lanvivia.Tests
         [Fact]
         public void FollowAccDeletesTheTickedAccountAndItsUserLink()
         {
+            Db.Execute("Update Table_User Set MTAccount=',50001,60001,600010,60002,60004' Where UserName='13800138000'");
             var form = Ui.Child<FormFolowAcc>(main);
             Ui.Tick(Ui.Get<DataGridView>(form, "dataGridView1"), 1, 3, "60001");
             Assert.Equal(new[] { "删除账户成功，请刷新列表确认" }, Ui.Press(form, "button1"));
             Assert.Equal(0, Db.Count("Table_Follow", "AccountNumber=@a", "@a", "60001"));
             Assert.Equal(0, Db.Count("Table_ClosedTrades", "AccountNumber=@a", "@a", "60001"));
             Assert.Equal(0, Db.Count("Table_MtEquity", "AccountNumber=@a", "@a", "60001"));
-            Assert.Equal(",50001,60002,60004", Db.Scalar("Select MTAccount From Table_User Where UserName='13800138000'"));
+            // Only that account's link goes; 600010, which starts with the same digits, stays.
+            Assert.Equal(",50001,600010,60002,60004", Db.Scalar("Select MTAccount From Table_User Where UserName='13800138000'"));
+            // Pressing delete again before refreshing finds the account gone and still succeeds.
+            Assert.Equal(new[] { "删除账户成功，请刷新列表确认" }, Ui.Press(form, "button1"));
         }
 
         [Fact]
@@ -91,6 +113,7 @@ namespace lanvivia.Tests
         [Fact]
         public void SignalsManageDeletesAnOfflineSignalAndRefusesAnOnlineOne()
         {
+            Db.Execute("Update Table_User Set MTAccount=',500021,50002,50003,60003' Where UserName='13700137000'");
             var form = Ui.Child<FormSignalsManage>(main);
             var grid = Ui.Get<DataGridView>(form, "dataGridView1");
             Ui.Tick(grid, 0, 4, "50002");
@@ -99,7 +122,7 @@ namespace lanvivia.Tests
             Assert.Equal(0, Db.Count("Table_OpenTrades", "AccountNumber=@a", "@a", "50002"));
             Assert.Equal(0, Db.Count("Table_ClosedTrades", "AccountNumber=@a", "@a", "50002"));
             Assert.Equal(0, Db.Count("Table_MT_Deposit", "AccountNumber=@a", "@a", "50002"));
-            Assert.Equal(",50003,60003", Db.Scalar("Select MTAccount From Table_User Where UserName='13700137000'"));
+            Assert.Equal(",500021,50003,60003", Db.Scalar("Select MTAccount From Table_User Where UserName='13700137000'"));
             // Follow-side trades copied from that signal stay.
             Assert.Equal(2, Db.Count("Table_ClosedTrades", "AccountNumber=@a", "@a", "60001"));
 

@@ -14,6 +14,7 @@ namespace lanvivia.Tests
         [Fact]
         public void ProfitByListsTheMembersCopiedTradesAndOpensTheSignalStatistics()
         {
+            Db.Execute("Update Table_Signal Set DepositMax=8000 Where AccountNumber='50002'");
             MDIParent1.UserName = "13800138000";
             var main = new MDIParent1();
             main.Show();
@@ -26,6 +27,7 @@ namespace lanvivia.Tests
             var form = Ui.Open<FormProfitBy>();
             Assert.Equal(102, form.SignalId);
             Assert.Equal(4600f, form.Balance);
+            Assert.Equal(5000f, form.deposit);                                  // Deposit, not DepositMax
             var trades = (DataTable)Ui.Get<DataGridView>(form, "dataGridView1").DataSource;
             Assert.Equal(new object[] { 4001L, 3002L, 3001L }, Ui.Column(trades, "OrderTicket"));
             // Net profit: (-164 - 2.8) + (36 - 2.8 - 0.8) + (18 - 1.4 - 0.4) = -118.2

@@ -1,5 +1,6 @@
 // Stand-in for SQL Server: runs the T-SQL the program sends on a SQLite file, translating what
-// SQLite lacks (date functions, ISNULL, CHARINDEX, CAST AS DATE, string +, DELETE TOP, WHILE/BREAK).
+// SQLite lacks (date functions, ISNULL, CHARINDEX, LEN, CAST AS DATE, string +, DELETE TOP, WHILE/BREAK).
+// One transaction at a time runs on the file, as the program opens them.
 using System.Globalization;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
@@ -58,6 +59,7 @@ class Engine
         db.CreateFunction<object?, string?>("TSQL_DATE", d => IsNull(d) ? null : Fmt(ToDate(d!).Date), true);
         db.CreateFunction<object?, object?, long?>("CHARINDEX", (s, x) => CharIndex(s, x, 1), true);
         db.CreateFunction<object?, object?, object?, long?>("CHARINDEX", (s, x, st) => CharIndex(s, x, IsNull(st) ? 1 : Convert.ToInt32(st, Inv)), true);
+        db.CreateFunction<object?, long?>("LEN", s => IsNull(s) ? null : Convert.ToString(s, Inv)!.TrimEnd(' ').Length, true);
         if (exists) return;
         try
         {
@@ -78,6 +80,17 @@ class Engine
         int i = 0;
         var nodes = Parse(toks, ref i, false);
         lock (gate) Exec(nodes, new State { Params = ps, Emit = emit });
+    }
+
+    // BEGIN, COMMIT or ROLLBACK of a client's transaction.
+    public void Transaction(string verb)
+    {
+        lock (gate)
+        {
+            using var cmd = db.CreateCommand();
+            cmd.CommandText = verb;
+            cmd.ExecuteNonQuery();
+        }
     }
 
     static List<Tok> Tokenize(string s)

@@ -1,5 +1,5 @@
 // Stand-in for SQL Server: one client connection speaking the part of TDS 7.4 that SqlClient uses
-// (pre-login without encryption, login, SQL batches, sp_executesql, attention).
+// (pre-login without encryption, login, SQL batches, sp_executesql, attention, local transactions).
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
@@ -14,6 +14,7 @@ class Session(TcpClient client, Engine engine)
 
     readonly NetworkStream ns = client.GetStream();
     int packetSize = 4096;
+    long transaction;  // the open transaction's descriptor, 0 when none
 
     public void Run()
     {
@@ -32,6 +33,7 @@ class Session(TcpClient client, Engine engine)
                             case 0x01: Batch(data); break;
                             case 0x03: Rpc(data); break;
                             case 0x06: Send(Tokens(w => WriteDone(w, Done, DoneAttn, 0, 0))); break;
+                            case 0x0E: TransactionRequest(data); break;
                         }
                     }
                     catch (Exception e) when (e is not IOException)
@@ -41,6 +43,7 @@ class Session(TcpClient client, Engine engine)
                 }
             }
             catch (IOException) { }
+            if (transaction != 0) engine.Transaction("ROLLBACK");
         }
     }
 
@@ -130,6 +133,28 @@ class Session(TcpClient client, Engine engine)
         });
         Send(reply);
         if (size >= 512) packetSize = size;
+    }
+
+    // Transaction manager request: begin (5), commit (7) or rollback (8) of a local transaction,
+    // answered with the ENVCHANGE that carries the transaction descriptor.
+    void TransactionRequest(byte[] d)
+    {
+        int request = BitConverter.ToUInt16(d, BitConverter.ToInt32(d, 0));
+        if (request is not (5 or 7 or 8)) throw new NotSupportedException("transaction request " + request + " is not supported");
+        long old = transaction;
+        engine.Transaction(request == 5 ? "BEGIN" : request == 7 ? "COMMIT" : "ROLLBACK");
+        transaction = request == 5 ? Environment.TickCount64 | 1 : 0;
+        Send(Tokens(w =>
+        {
+            EnvChange(w, (byte)(request == 5 ? 8 : request == 7 ? 9 : 10), v => Descriptor(v, transaction), v => Descriptor(v, old));
+            WriteDone(w, Done, 0, 0, 0);
+        }));
+    }
+
+    static void Descriptor(BinaryWriter w, long id)
+    {
+        w.Write((byte)(id == 0 ? 0 : 8));
+        if (id != 0) w.Write(id);
     }
 
     void Batch(byte[] d)
