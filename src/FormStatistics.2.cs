@@ -59,11 +59,12 @@ namespace lanvivia
         {
             IsDESC = true;
             accNumberToolStripTextBox3.Text = mtNumber;
-            // An empty box passes null for days.
-            decimal? days = (daysToolStripTextBox.Text != "") ? (decimal?)Convert.ChangeType(daysToolStripTextBox.Text, typeof(decimal)) : null;
 
             try
             {
+                // An empty box passes null for days; other text that is not a number is reported
+                // by the catch below.
+                decimal? days = (daysToolStripTextBox.Text != "") ? (decimal?)Convert.ChangeType(daysToolStripTextBox.Text, typeof(decimal)) : null;
                 this.signalsMarketDataSet2.Table_ClosedTrades.Columns.Remove("交易日期");
                 this.signalsMarketDataSet2.Table_ClosedTrades.Columns.Add("交易日期", typeof(string));
                 this.table_ClosedTradesTableAdapter1.FillBySignalId(this.signalsMarketDataSet2.Table_ClosedTrades, accNumberToolStripTextBox3.Text, days, SorF);
@@ -95,10 +96,10 @@ namespace lanvivia
         {
             IsDESC = true;
             accNumberToolStripTextBox4.Text = mtNumber;
-            decimal? days = (daysToolStripTextBox1.Text != "") ? (decimal?)Convert.ChangeType(daysToolStripTextBox1.Text, typeof(decimal)) : null;
 
             try
             {
+                decimal? days = (daysToolStripTextBox1.Text != "") ? (decimal?)Convert.ChangeType(daysToolStripTextBox1.Text, typeof(decimal)) : null;
                 this.signalsMarketDataSet2.Table_ClosedTrades.Columns.Remove("交易日期");
                 this.signalsMarketDataSet2.Table_ClosedTrades.Columns.Add("交易日期", typeof(string));
                 this.table_ClosedTradesTableAdapter1.FillBySymbol(this.signalsMarketDataSet2.Table_ClosedTrades, accNumberToolStripTextBox4.Text, days, SorF);
@@ -216,10 +217,11 @@ namespace lanvivia
         private void fillByToolStripButton_Click(object sender, EventArgs e)
         {
 
-            // An empty box passes null for days to FillBy.
-            decimal? days = (daysToolStripTextBox2.Text != "") ? (decimal?)Convert.ChangeType(daysToolStripTextBox2.Text, typeof(decimal)) : null;
             try
             {
+                // An empty box passes null for days to FillBy; other text that is not a number is
+                // reported by the catch below.
+                decimal? days = (daysToolStripTextBox2.Text != "") ? (decimal?)Convert.ChangeType(daysToolStripTextBox2.Text, typeof(decimal)) : null;
                 this.table_MtEquityTableAdapter.FillBy(this.signalsMarketDataSet3.Table_MtEquity, mtNumber, days);
                 // Binding members are set in code, so the names "RecordTime", "EquityMax",
                 // "EquityMin", "浮盈比例" and "浮亏比例" must exist in Table_MtEquity.
@@ -287,9 +289,9 @@ namespace lanvivia
                 SqlCommand command = conn.CreateCommand();
                 command.CommandText = "Select Message From Table_Signal Where AccountNumber=@AccountNumber";
                 command.Parameters.AddWithValue("@AccountNumber", mtNumber ?? "");
-                // ExecuteScalar returns null when the account has no signal row, and ToString then
-                // throws.
-                richTextBox1.Text = command.ExecuteScalar().ToString();
+                // ExecuteScalar returns null when the account has no signal row, which shows as an
+                // empty board.
+                richTextBox1.Text = Convert.ToString(command.ExecuteScalar());
 
                 conn.Close();
             }
@@ -467,33 +469,33 @@ namespace lanvivia
                     // This is a relative path, so the file goes to the process working directory,
                     // for example "S" followed by the account number and ".csv". Any existing file
                     // with that name is overwritten.
-                    StreamWriter outfile = new StreamWriter(SorF + mtNumber + ".csv");
-
-                    SqlCommand command = conn.CreateCommand();
-                    // With SorF "F" the export takes positive tickets; any other value takes
-                    // negative tickets. Only these fixed fragments are joined into the SQL, and
-                    // the account number stays a parameter.
-                    string SorF2 = "OrderTicket<0";
-                    if (SorF == "F") SorF2 = "OrderTicket>0";
-                    command.CommandText = "SELECT * FROM Table_ClosedTrades WHERE AccountNumber=@AccountNumber AND " + SorF2;
-                    command.Parameters.AddWithValue("@AccountNumber", mtNumber ?? "");
-                    SqlDataReader reader = command.ExecuteReader();
-
-                    while (reader.Read())
+                    using (StreamWriter outfile = new StreamWriter(SorF + mtNumber + ".csv"))
                     {
-                        // Each getter is typed, so the table's first 16 columns must keep this
-                        // order and these SQL types. A NULL in any of them throws. Dates and
-                        // floats use the current culture. Values are not quoted, so text that
-                        // contains commas splits a field.
-                        outfile.WriteLine(reader.GetString(0) + "," + reader.GetInt32(1).ToString() + "," +
-                            reader.GetInt64(2).ToString() + "," + reader.GetDateTime(3).ToString() + "," +
-                            reader.GetString(4) + "," + reader.GetFloat(5).ToString() + "," + reader.GetString(6) + "," +
-                            reader.GetFloat(7).ToString() + "," + reader.GetFloat(8).ToString() + "," + reader.GetFloat(9).ToString() + "," +
-                            reader.GetDateTime(10).ToString() + "," + reader.GetFloat(11).ToString() + "," + reader.GetFloat(12).ToString() + "," +
-                            reader.GetFloat(13).ToString() + "," + reader.GetFloat(14).ToString() + "," + reader.GetBoolean(15).ToString());
+                        SqlCommand command = conn.CreateCommand();
+                        // With SorF "F" the export takes positive tickets; any other value takes
+                        // negative tickets. Only these fixed fragments are joined into the SQL, and
+                        // the account number stays a parameter.
+                        string SorF2 = "OrderTicket<0";
+                        if (SorF == "F") SorF2 = "OrderTicket>0";
+                        command.CommandText = "SELECT * FROM Table_ClosedTrades WHERE AccountNumber=@AccountNumber AND " + SorF2;
+                        command.Parameters.AddWithValue("@AccountNumber", mtNumber ?? "");
+                        SqlDataReader reader = command.ExecuteReader();
+
+                        while (reader.Read())
+                        {
+                            // Each getter is typed, so the table's first 16 columns must keep this
+                            // order and these SQL types. A NULL in any of them throws. Dates and
+                            // floats use the current culture. Values are not quoted, so text that
+                            // contains commas splits a field.
+                            outfile.WriteLine(reader.GetString(0) + "," + reader.GetInt32(1).ToString() + "," +
+                                reader.GetInt64(2).ToString() + "," + reader.GetDateTime(3).ToString() + "," +
+                                reader.GetString(4) + "," + reader.GetFloat(5).ToString() + "," + reader.GetString(6) + "," +
+                                reader.GetFloat(7).ToString() + "," + reader.GetFloat(8).ToString() + "," + reader.GetFloat(9).ToString() + "," +
+                                reader.GetDateTime(10).ToString() + "," + reader.GetFloat(11).ToString() + "," + reader.GetFloat(12).ToString() + "," +
+                                reader.GetFloat(13).ToString() + "," + reader.GetFloat(14).ToString() + "," + reader.GetBoolean(15).ToString());
+                        }
+                        // The writer is closed even when a row could not be read.
                     }
-                    // The writer is closed only when every row was read without an exception.
-                    outfile.Close();
 
 
                     conn.Close();

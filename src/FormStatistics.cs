@@ -279,11 +279,10 @@ namespace lanvivia {
             CloseTime.Clear();
             ProfitTotal.Clear();
             double pt = 0;
-            // The loop walks rows from last to first and stops before index 1, so rows 0 and 1
-            // never reach the curve. With 5 rows it adds rows 4, 3 and 2 only. The running sum pt
-            // makes each point the cumulative profit up to that trade; for profits 10, -4 and 7
-            // the points are 10, 6 and 13.
-            for (int i = signalsMarketDataSet.Table_ClosedTrades.Count - 1; i > 1; i--) {
+            // The loop walks rows from last to first, down to row 0, so every row reaches the
+            // curve. The running sum pt makes each point the cumulative profit up to that trade;
+            // for profits 10, -4 and 7 the points are 10, 6 and 13.
+            for (int i = signalsMarketDataSet.Table_ClosedTrades.Count - 1; i >= 0; i--) {
                 CloseTime.Add(DateTime.Parse(signalsMarketDataSet.Table_ClosedTrades.Rows[i]["CloseTime"].ToString()));
                 pt += double.Parse(signalsMarketDataSet.Table_ClosedTrades.Rows[i]["Profit"].ToString());
                 ProfitTotal.Add(pt);
@@ -363,17 +362,17 @@ namespace lanvivia {
 
         // 当前账户
         private void fillByParameterToolStripButton_Click(object sender, System.EventArgs e) {
-            // An empty signal box becomes null, which is passed on so the query does not filter by
-            // signal. Non-numeric text throws before the try block.
-            int? signalId = signalIdToolStripTextBox.Text == "" ? null : (int?)Convert.ChangeType(signalIdToolStripTextBox.Text, typeof(int));
-            string orderTypestr = "";
-            // The grid shows order type as buy and sell, but the query expects "0" and "1". Any
-            // other text, including empty, is passed as "", which is left to the query to
-            // interpret.
-            if (orderTypeToolStripTextBox.Text == "buy") orderTypestr = "0";
-            if (orderTypeToolStripTextBox.Text == "sell") orderTypestr = "1"; 
-            accountNumberToolStripTextBox.Text = this.mtNumber;
             try {
+                // An empty signal box becomes null, which is passed on so the query does not filter
+                // by signal. Non-numeric text throws here and the catch below shows a message.
+                int? signalId = signalIdToolStripTextBox.Text == "" ? null : (int?)Convert.ChangeType(signalIdToolStripTextBox.Text, typeof(int));
+                string orderTypestr = "";
+                // The grid shows order type as buy and sell, but the query expects "0" and "1".
+                // Any other text, including empty, is passed as "", which is left to the query to
+                // interpret.
+                if (orderTypeToolStripTextBox.Text == "buy") orderTypestr = "0";
+                if (orderTypeToolStripTextBox.Text == "sell") orderTypestr = "1"; 
+                accountNumberToolStripTextBox.Text = this.mtNumber;
                 // An empty date box becomes null and leaves that end of the close-time range open.
                 // Both dates are parsed inside the try, so a bad date shows a message box instead
                 // of crashing.
@@ -451,10 +450,11 @@ namespace lanvivia {
             // relies on.
             this.IsDESC = true;
             this.accNumberToolStripTextBox.Text = this.mtNumber;
-            // An empty days box falls back to 30 days. Non-numeric text makes Convert.ChangeType
-            // throw here, outside the try, so the fill never runs.
-            System.Nullable<decimal> daysNumber = this.daysNumberToolStripTextBox.Text == "" ? (System.Nullable<decimal>)(decimal)day : (System.Nullable<decimal>)System.Convert.ChangeType(this.daysNumberToolStripTextBox.Text, typeof(decimal));
             try {
+                // An empty days box falls back to 30 days. Non-numeric text makes
+                // Convert.ChangeType throw here; the catch below shows a message and the fill
+                // never runs.
+                System.Nullable<decimal> daysNumber = this.daysNumberToolStripTextBox.Text == "" ? (System.Nullable<decimal>)(decimal)day : (System.Nullable<decimal>)System.Convert.ChangeType(this.daysNumberToolStripTextBox.Text, typeof(decimal));
                 // Dropping and re-adding 交易日期 as DateTime gives the grouped date column a real
                 // date type before the fill, so it sorts and binds as a date rather than as text.
                 // Remove throws if the column is already gone, which the catch below turns into a

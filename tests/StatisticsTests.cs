@@ -71,6 +71,9 @@ namespace lanvivia.Tests
             Assert.Equal(new object[] { -1007L, -1005L, -1003L, -1001L }, Ui.Column(closed, "OrderTicket"));
             Assert.Equal(4, Ui.Get<Chart>(form, "chart3").Series[0].Points.Count);
 
+            Ui.Get<ToolStripTextBox>(form, "signalIdToolStripTextBox").Text = "x";
+            Assert.Single(Ui.Press(form, "fillByParameterToolStripButton"));
+            Ui.Get<ToolStripTextBox>(form, "signalIdToolStripTextBox").Text = "";
             Ui.Get<ToolStripTextBox>(form, "closeTime1ToolStripTextBox").Text = "not a date";
             Assert.Single(Ui.Press(form, "fillByParameterToolStripButton"));
             Assert.Equal(4, closed.Count);
@@ -100,6 +103,9 @@ namespace lanvivia.Tests
             // 初始资金 is the side's net deposits; 累计盈利 of the newest row is the net total.
             Assert.All(Ui.Column(grouped, "初始资金"), d => Assert.Equal(11000, (double)d, 2));
 
+            Ui.Get<ToolStripTextBox>(form, "daysNumberToolStripTextBox").Text = "七天";
+            Assert.Single(Ui.Press(form, "fillByDaysNumberToolStripButton"));   // reported, not thrown
+            Ui.Get<ToolStripTextBox>(form, "daysNumberToolStripTextBox").Text = "";
             Ui.Press(form, "fillByDaysNumberToolStripButton");
             var dates = Ui.Column(grouped, "交易日期").Cast<DateTime>().ToList();
             Assert.Equal(dates.OrderByDescending(d => d), dates);
@@ -190,6 +196,7 @@ namespace lanvivia.Tests
         public void FollowAccountWindowShowsTheFollowSide()
         {
             Db.Execute("Delete From Table_MT_Deposit Where AccountNumber='60001'");
+            Db.Execute("Update Table_Follow Set Deposit=NULL Where AccountNumber='60001'");   // an empty deposit cell
             var follow = Ui.Child<FormFolow>(main, f => f.UserName = "13800138000");
             var grid = Ui.Get<DataGridView>(follow, "dataGridView1");
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[2].Value == "60001").Index;
