@@ -62,8 +62,8 @@ namespace lanvivia
 
                     frm.mtNumber = MtNumber;
                     // An empty deposit or balance cell leaves that value 0.
-                    float.TryParse(Deposit, out frm.deposit);
-                    double.TryParse(dataGridView1[6, e.RowIndex].Value.ToString(), out frm.Balance);
+                    frm.deposit = float.TryParse(Deposit, out float deposit) ? deposit : 0;
+                    frm.Balance = float.TryParse(dataGridView1[6, e.RowIndex].Value.ToString(), out float balance) ? balance : 0;
 
                     // "F" marks the follow side, the same S_F value the delete filters on.
                     frm.SorF = "F";

@@ -34,11 +34,10 @@ namespace lanvivia
                 f1.SignalId = int.Parse(signalId);
                 f1.mtNumber = mtNumber;
                 f1.SorF = "S";  //signal
-                float.TryParse(deposit, out f1.deposit);
+                f1.deposit = float.TryParse(deposit, out float depositValue) ? depositValue : 0;
                 // Balance less 30-day withdrawals, e.g. 1000 - 200 = 800; an empty deposit or
                 // balance cell counts as 0.
-                float.TryParse(dataGridView1[3, e.RowIndex].Value.ToString(), out f1.Balance);
-                f1.Balance -= float.Parse(dataGridView1[24, e.RowIndex].Value.ToString());
+                f1.Balance = (float.TryParse(dataGridView1[3, e.RowIndex].Value.ToString(), out float balance) ? balance : 0) - float.Parse(dataGridView1[24, e.RowIndex].Value.ToString()); ;
                 f1.mdiForm = this.MdiParent;
                 f1.Show();
                 f1.Activate();

@@ -311,8 +311,8 @@ namespace lanvivia
                         // matches on next time.
                         frm.Text = "信号" + a + " 账户" + b + "统计分析";
                         frm.mtNumber = b;
-                        float.TryParse(c, out frm.deposit);
-                        double.TryParse(d, out frm.Balance);
+                        frm.deposit = float.TryParse(c, out float deposit) ? deposit : 0;
+                        frm.Balance = float.TryParse(d, out float balance) ? balance : 0;
                         frm.SorF = "S";
                         frm.Show();
                         frm.Activate();
