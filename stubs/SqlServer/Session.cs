@@ -140,13 +140,19 @@ class Session(TcpClient client, Engine engine)
     void TransactionRequest(byte[] d)
     {
         int request = BitConverter.ToUInt16(d, BitConverter.ToInt32(d, 0));
-        if (request is not (5 or 7 or 8)) throw new NotSupportedException("transaction request " + request + " is not supported");
+        var (verb, env) = request switch
+        {
+            5 => ("BEGIN", (byte)8),
+            7 => ("COMMIT", (byte)9),
+            8 => ("ROLLBACK", (byte)10),
+            _ => throw new NotSupportedException("transaction request " + request + " is not supported")
+        };
         long old = transaction;
-        engine.Transaction(request == 5 ? "BEGIN" : request == 7 ? "COMMIT" : "ROLLBACK");
+        engine.Transaction(verb);
         transaction = request == 5 ? Environment.TickCount64 | 1 : 0;
         Send(Tokens(w =>
         {
-            EnvChange(w, (byte)(request == 5 ? 8 : request == 7 ? 9 : 10), v => Descriptor(v, transaction), v => Descriptor(v, old));
+            EnvChange(w, env, v => Descriptor(v, transaction), v => Descriptor(v, old));
             WriteDone(w, Done, 0, 0, 0);
         }));
     }
