@@ -657,7 +657,7 @@ namespace lanvivia
             this.Name = "FormSignals";
             this.Text = "FormSignals";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form2_Load);
+            this.Load += new System.EventHandler(this.FormSignals_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tableSignalBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.signalsMarketDataSet)).EndInit();

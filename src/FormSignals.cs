@@ -23,7 +23,7 @@ namespace lanvivia
         /// <summary>
         /// Loads the grid filtered by UserName when the form first opens.
         /// </summary>
-        private void Form2_Load(object sender, EventArgs e)
+        private void FormSignals_Load(object sender, EventArgs e)
         {
             this.table_SignalTableAdapter.Fill(this.signalsMarketDataSet.Table_Signal, this.UserName);
         }

@@ -295,7 +295,7 @@ namespace lanvivia {
         /// <summary>
         /// 报表窗口载入时，读取持仓数据并按账户类型设置控件显示。
         /// </summary>
-        private void Form3_Load(object sender, EventArgs e) {
+        private void FormStatistics_Load(object sender, EventArgs e) {
             // The three open-trade sets are filled for the same account before the form shows. A
             // failure here is not caught.
             this.table_OpenTradesTableAdapter2.Fill(this.signalsMarketDataSet6.Table_OpenTrades, mtNumber);
