@@ -247,12 +247,12 @@ namespace lanvivia
 
             if (e.ColumnIndex == 29 )
             {
-                double ss = 0;
-                if (double.TryParse(e.Value.ToString(), out ss) == true)
+                double seconds = 0;
+                if (double.TryParse(e.Value.ToString(), out seconds) == true)
                 {
                     // Column 29 holds seconds. For example, 3725 is shown as 01:02:05. Text that
                     // is not numeric is left as it is.
-                    e.Value = TimeSpan.FromSeconds(ss);
+                    e.Value = TimeSpan.FromSeconds(seconds);
                 }
 
             }
@@ -369,8 +369,8 @@ namespace lanvivia
 
                                 //是不是主人账户
                                 command.CommandText = "Select Count(*) From Table_Signal Where AccountNumber=@AccountNumber";
-                                int statu = int.Parse(command.ExecuteScalar().ToString());
-                                if (statu == 0)
+                                int signalCount = int.Parse(command.ExecuteScalar().ToString());
+                                if (signalCount == 0)
                                 {
                                     //删除Equity
                                     command.CommandText = "Delete From Table_MtEquity Where AccountNumber=@AccountNumber";

@@ -37,12 +37,12 @@ namespace lanvivia
 			{
 				// An empty box passes null; any text other than the two listed options is treated
 				// as offline (false).
-				bool? tempIO = false;
-				if (this.isOnLineToolStripTextBox.Text == "") tempIO = null;
-				if (this.isOnLineToolStripTextBox.Text == "在线") tempIO = true;
-				if (this.isOnLineToolStripTextBox.Text == "离线") tempIO = false;
+				bool? isOnLine = false;
+				if (this.isOnLineToolStripTextBox.Text == "") isOnLine = null;
+				if (this.isOnLineToolStripTextBox.Text == "在线") isOnLine = true;
+				if (this.isOnLineToolStripTextBox.Text == "离线") isOnLine = false;
 
-				this.table_FollowTableAdapter.FillBy(this.signalsMarketDataSet10.Table_Follow, this.userNameToolStripTextBox.Text, this.accountNumberToolStripTextBox.Text, this.serverNameToolStripTextBox.Text, this.accountTypeToolStripTextBox.Text, tempIO, this.mTToolStripTextBox.Text);
+				this.table_FollowTableAdapter.FillBy(this.signalsMarketDataSet10.Table_Follow, this.userNameToolStripTextBox.Text, this.accountNumberToolStripTextBox.Text, this.serverNameToolStripTextBox.Text, this.accountTypeToolStripTextBox.Text, isOnLine, this.mTToolStripTextBox.Text);
 			}
 			catch (System.Exception ex)
 			{
@@ -206,17 +206,16 @@ namespace lanvivia
 			// The account list keeps its trailing comma, e.g. "1001,1002," sits between the ";"
 			// fields.
 			string mqlCmd = "Message;Follow;" + accountSelected + ";Logout;数据出错或系统维护;系统管理员";
-			Socket sender1 = new Socket();
+			Socket client = new Socket();
 			// 连接到Socket服务器
-			bool bconnect = sender1.Connect(Program.socketServer, Program.socketPort);
-			if (bconnect)
+			if (client.Connect(Program.socketServer, Program.socketPort))
 			{
 				// 发送消息
-				sender1.SendString(mqlCmd);
+				client.SendString(mqlCmd);
 				MessageBox.Show("发送信息成功！");
 			}
 			else MessageBox.Show("服务器连接失败！");
-			sender1.Close();
+			client.Close();
 
 		}
 

@@ -28,19 +28,19 @@ namespace lanvivia
                 // Indices follow the designer's AddRange order: 22 is Deposit (23 is DepositMax)
                 // and 24 is WithDraw30Days. Reordering the columns breaks these lookups.
                 string deposit = dataGridView1[22, e.RowIndex].Value.ToString();
-                FormProfitBy f1 = new FormProfitBy();
-                f1.Text = "查询信号源" + signalId + "帮我赚取的收益";
-                f1.UserName = this.UserName;
-                f1.SignalId = int.Parse(signalId);
-                f1.mtNumber = mtNumber;
-                f1.SorF = "S";  //signal
-                f1.deposit = float.TryParse(deposit, out float depositValue) ? depositValue : 0;
+                FormProfitBy frm = new FormProfitBy();
+                frm.Text = "查询信号源" + signalId + "帮我赚取的收益";
+                frm.UserName = this.UserName;
+                frm.SignalId = int.Parse(signalId);
+                frm.mtNumber = mtNumber;
+                frm.SorF = "S";  //signal
+                frm.deposit = float.TryParse(deposit, out float depositValue) ? depositValue : 0;
                 // Balance less 30-day withdrawals, e.g. 1000 - 200 = 800; an empty deposit or
                 // balance cell counts as 0.
-                f1.Balance = (float.TryParse(dataGridView1[3, e.RowIndex].Value.ToString(), out float balance) ? balance : 0) - float.Parse(dataGridView1[24, e.RowIndex].Value.ToString()); ;
-                f1.mdiForm = this.MdiParent;
-                f1.Show();
-                f1.Activate();
+                frm.Balance = (float.TryParse(dataGridView1[3, e.RowIndex].Value.ToString(), out float balance) ? balance : 0) - float.Parse(dataGridView1[24, e.RowIndex].Value.ToString());
+                frm.mdiForm = this.MdiParent;
+                frm.Show();
+                frm.Activate();
             }
         }
 

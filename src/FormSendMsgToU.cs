@@ -34,17 +34,16 @@ namespace lanvivia
             }
 
             string mqlCmd = "Message;" + SigOrFol + ";" + ReceiveList + ";Alert;" + textBox1.Text + ";系统管理员";
-            Socket sender1 = new Socket();
+            Socket client = new Socket();
             // 连接到Socket服务器
-            bool bconnect = sender1.Connect(Program.socketServer, Program.socketPort);
-            if (bconnect)
+            if (client.Connect(Program.socketServer, Program.socketPort))
             {
                 // 发送消息
-                sender1.SendString(mqlCmd);
+                client.SendString(mqlCmd);
                 MessageBox.Show("发送信息成功！");
             }
             else MessageBox.Show("服务器连接失败！");
-            sender1.Close();
+            client.Close();
         }
     }
 }

@@ -44,10 +44,10 @@ namespace lanvivia
                 // today). A value that does not parse stays 0 and gets no colour.
                 if (e.ColumnIndex == 8 || e.ColumnIndex == 10 || e.ColumnIndex == 12 || e.ColumnIndex == 15 || e.ColumnIndex == 17 || e.ColumnIndex == 19)
                 {
-                    double a = 0;
-                    double.TryParse(e.Value.ToString(), out a);
+                    double value = 0;
+                    double.TryParse(e.Value.ToString(), out value);
 
-                    if (a > 0)
+                    if (value > 0)
 
                     {
                         e.CellStyle.ForeColor = Color.Red; 
@@ -111,9 +111,9 @@ namespace lanvivia
                 // The 30-day ratio uses narrower bands (15/10/5) than the overall ratios.
                 if (e.ColumnIndex == 16)
                 {
-                    double a = 0;
-                    double.TryParse(e.Value.ToString(), out a);
-                    if (a > 15)
+                    double value = 0;
+                    double.TryParse(e.Value.ToString(), out value);
+                    if (value > 15)
                     {
 
                         e.CellStyle.BackColor = Color.Orange;
@@ -121,30 +121,30 @@ namespace lanvivia
                         dataGridView1[e.ColumnIndex - 1, e.RowIndex].Style.BackColor = Color.Orange;
 
                     }
-                    else if (a > 10)
+                    else if (value > 10)
                     {
                         e.CellStyle.BackColor = Color.PeachPuff;
                         e.CellStyle.ForeColor = Color.Magenta;
                         dataGridView1[e.ColumnIndex - 1, e.RowIndex].Style.BackColor = Color.PeachPuff;
 
                     }
-                    else if (a > 5)
+                    else if (value > 5)
                     {
                         e.CellStyle.ForeColor = Color.Magenta;
 
                     }
-                    else if (a > 0)
+                    else if (value > 0)
                     {
                         e.CellStyle.ForeColor = Color.DarkOrange;
                     }
-                    else if (a > -5)
+                    else if (value > -5)
                     { }
-                    else if (a > -10)
+                    else if (value > -10)
                     {
                         e.CellStyle.BackColor = Color.Aquamarine;
                         dataGridView1[e.ColumnIndex - 1, e.RowIndex].Style.BackColor = Color.Aquamarine;
                     }
-                    else if (a > -15)
+                    else if (value > -15)
                     {
                         e.CellStyle.BackColor = Color.LightSeaGreen;
                         dataGridView1[e.ColumnIndex - 1, e.RowIndex].Style.BackColor = Color.LightSeaGreen;
@@ -261,7 +261,7 @@ namespace lanvivia
                 {
                     // Convert.ToBoolean accepts only true/false text, ignoring case. Other text
                     // throws here, and the catch below shows the message.
-                    online = (Convert.ToBoolean(onlineToolStripTextBox.Text));
+                    online = Convert.ToBoolean(onlineToolStripTextBox.Text);
                 }
                 this.table_SignalTableAdapter.FillByParameter(this.signalsMarketDataSet.Table_Signal, usernameToolStripTextBox.Text, signalidToolStripTextBox.Text, toolStripTextBoxMtNumber.Text, mtToolStripTextBox.Text, online);
             }
@@ -284,35 +284,35 @@ namespace lanvivia
             {
                 if (e.ColumnIndex == 0)
                 {
-                    string a = dataGridView1.CurrentCell.Value.ToString();
+                    string signalId = dataGridView1.CurrentCell.Value.ToString();
                     // These read the raw bound values, not the "N0" display text. Column 1 is the
                     // account number, 22 the deposit and 2 the balance.
-                    string b = dataGridView1[1, e.RowIndex].Value.ToString();
-                    string c = dataGridView1[22, e.RowIndex].Value.ToString();
-                    string d = dataGridView1[2, e.RowIndex].Value.ToString();
-                    bool ifch = false;
+                    string mtNumber = dataGridView1[1, e.RowIndex].Value.ToString();
+                    string depositText = dataGridView1[22, e.RowIndex].Value.ToString();
+                    string balanceText = dataGridView1[2, e.RowIndex].Value.ToString();
+                    bool childrenIsOn = false;
                     // Requires this form to be an MDI child. The match is a substring test on
                     // window titles, so any title containing "账户<number>统计分析" counts.
                     foreach (Form childForm in MdiParent.MdiChildren.ToArray())
                     {
-                        if (childForm.Text.Contains("账户" + b + "统计分析"))
+                        if (childForm.Text.Contains("账户" + mtNumber + "统计分析"))
                         {
                             childForm.Activate();
-                            ifch = true;
+                            childrenIsOn = true;
                             break;
                         }
                             
                     }
-                    if (ifch == false)
+                    if (childrenIsOn == false)
                     {
                         FormStatistics frm = new FormStatistics();
                         frm.MdiParent = this.MdiParent;
                         // The title carries the account number, which is what the lookup above
                         // matches on next time.
-                        frm.Text = "信号" + a + " 账户" + b + "统计分析";
-                        frm.mtNumber = b;
-                        frm.deposit = float.TryParse(c, out float deposit) ? deposit : 0;
-                        frm.Balance = float.TryParse(d, out float balance) ? balance : 0;
+                        frm.Text = "信号" + signalId + " 账户" + mtNumber + "统计分析";
+                        frm.mtNumber = mtNumber;
+                        frm.deposit = float.TryParse(depositText, out float deposit) ? deposit : 0;
+                        frm.Balance = float.TryParse(balanceText, out float balance) ? balance : 0;
                         frm.SorF = "S";
                         frm.Show();
                         frm.Activate();
@@ -332,9 +332,8 @@ namespace lanvivia
             {
                 if (e.ColumnIndex == 31)
                 {
-                    double a = 0;
-                    bool num = double.TryParse(e.Value.ToString(), out a);
-                    if (num == true) e.Value = TimeSpan.FromSeconds(a).ToString();
+                    double seconds = 0;
+                    if (double.TryParse(e.Value.ToString(), out seconds)) e.Value = TimeSpan.FromSeconds(seconds).ToString();
                 }
             }
 

@@ -24,11 +24,9 @@ namespace lanvivia
             // Values that are not numbers are left as they are.
             if (e.RowIndex >= 0 && e.ColumnIndex == 27)
             {
-                double m_totalseconds = 0;
+                double seconds = 0;
 
-                bool result = Double.TryParse(e.Value.ToString(), out m_totalseconds);
-
-                if (result) e.Value = TimeSpan.FromSeconds(m_totalseconds).ToString();
+                if (Double.TryParse(e.Value.ToString(), out seconds)) e.Value = TimeSpan.FromSeconds(seconds).ToString();
             }
         }
 
@@ -36,19 +34,19 @@ namespace lanvivia
         {
             // An empty box gives null, so the online filter is not applied. "True" gives true, and
             // any other text gives false.
-            bool? onlinesearch = false;
+            bool? isOnLine = false;
             if (isOnLineToolStripTextBox.Text == "")
             {
-                onlinesearch = null;
+                isOnLine = null;
             }
             else
             {
-                if (isOnLineToolStripTextBox.Text == "True") onlinesearch = true;
+                if (isOnLineToolStripTextBox.Text == "True") isOnLine = true;
             }
 
             try
             {
-                this.table_SignalTableAdapter.FillBy(this.signalsMarketDataSet12.Table_Signal, userNameToolStripTextBox.Text, signalIdToolStripTextBox.Text, serverNameToolStripTextBox.Text, accountTypeToolStripTextBox.Text, accountNumberToolStripTextBox.Text, onlinesearch, mTToolStripTextBox.Text);
+                this.table_SignalTableAdapter.FillBy(this.signalsMarketDataSet12.Table_Signal, userNameToolStripTextBox.Text, signalIdToolStripTextBox.Text, serverNameToolStripTextBox.Text, accountTypeToolStripTextBox.Text, accountNumberToolStripTextBox.Text, isOnLine, mTToolStripTextBox.Text);
             }
             catch (System.Exception ex)
             {
@@ -171,7 +169,7 @@ namespace lanvivia
 
         private void button3_Click(object sender, EventArgs e)
         {
-            string mstrList = "";
+            string accountSelected = "";
             foreach (DataGridViewRow r in dataGridView1.Rows)
             {
                 if (r.Cells[0].Value != null)
@@ -179,7 +177,7 @@ namespace lanvivia
                     if (bool.Parse(r.Cells[0].Value.ToString()))
                     {
                         // Builds "111,222," with a trailing comma after each account.
-                        mstrList += r.Cells[4].Value.ToString() + ",";
+                        accountSelected += r.Cells[4].Value.ToString() + ",";
                     }
                 }
             }
@@ -190,7 +188,7 @@ namespace lanvivia
 
             frm.SigOrFol = "Signal";
 
-            frm.ReceiveList = mstrList;
+            frm.ReceiveList = accountSelected;
 
             frm.Show();
             frm.Activate();
@@ -213,19 +211,19 @@ namespace lanvivia
 
         private void button4_Click(object sender, EventArgs e)
         {
-            string mstrList = "";
+            string accountSelected = "";
             foreach (DataGridViewRow r in dataGridView1.Rows)
             {
                 if (r.Cells[0].Value != null)
                 {
                     if (bool.Parse(r.Cells[0].Value.ToString()))
                     {
-                        mstrList += r.Cells[4].Value.ToString() + ",";
+                        accountSelected += r.Cells[4].Value.ToString() + ",";
                     }
                 }
             }
 
-            if (mstrList == "")
+            if (accountSelected == "")
             {
                 MessageBox.Show("请先选中要下线的账户");
                 return;
@@ -233,20 +231,18 @@ namespace lanvivia
 
             // Fields are split by ';' and the account list keeps its trailing comma, e.g.
             // "Message;Signal;111,222,;Logout;...".
-            string buf = "Message;Signal;" + mstrList + ";Logout;数据出错或系统维护;系统管理员";
+            string mqlCmd = "Message;Signal;" + accountSelected + ";Logout;数据出错或系统维护;系统管理员";
 
-            Socket client1 = new Socket();
+            Socket client = new Socket();
 
-            bool lconnect = client1.Connect(Program.socketServer, Program.socketPort);
-
-            if (lconnect)
+            if (client.Connect(Program.socketServer, Program.socketPort))
             {
-                client1.SendString(buf);
+                client.SendString(mqlCmd);
                 MessageBox.Show("发送信息成功！");
             }
             else MessageBox.Show("服务器连接失败！");
 
-            client1.Close();
+            client.Close();
 
         }
     }
