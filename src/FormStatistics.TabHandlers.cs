@@ -475,9 +475,9 @@ namespace lanvivia
                         // With SorF "F" the export takes positive tickets; any other value takes
                         // negative tickets. Only these fixed fragments are joined into the SQL, and
                         // the account number stays a parameter.
-                        string SorF2 = "OrderTicket<0";
-                        if (SorF == "F") SorF2 = "OrderTicket>0";
-                        command.CommandText = "SELECT * FROM Table_ClosedTrades WHERE AccountNumber=@AccountNumber AND " + SorF2;
+                        string ticketFilter = "OrderTicket<0";
+                        if (SorF == "F") ticketFilter = "OrderTicket>0";
+                        command.CommandText = "SELECT * FROM Table_ClosedTrades WHERE AccountNumber=@AccountNumber AND " + ticketFilter;
                         command.Parameters.AddWithValue("@AccountNumber", mtNumber ?? "");
                         SqlDataReader reader = command.ExecuteReader();
 
@@ -534,11 +534,11 @@ namespace lanvivia
                         command.Parameters.AddWithValue("@SorF", SorF ?? "");
                         command.Parameters.AddWithValue("@AccountNumber", mtNumber ?? "");
 
-                        object temp = command.ExecuteScalar();
-                        if (temp != DBNull.Value&&temp!=null)
+                        object withdrawSum = command.ExecuteScalar();
+                        if (withdrawSum != DBNull.Value&&withdrawSum!=null)
                         {
 
-                            float.TryParse(temp.ToString(), out Withdraw);
+                            float.TryParse(withdrawSum.ToString(), out Withdraw);
                         }
 
                         conn.Close();
@@ -591,10 +591,10 @@ namespace lanvivia
                         SqlCommand command = conn.CreateCommand();
                         command.CommandText = "Select Message From Table_Signal Where AccountNumber=@AccountNumber";
                         command.Parameters.AddWithValue("@AccountNumber", mtNumber ?? "");
-                        object objectM = command.ExecuteScalar();
+                        object message = command.ExecuteScalar();
                         // With no signal row, the box keeps its current text.
-                        if (objectM != null)
-                            richTextBox1.Text = objectM.ToString();
+                        if (message != null)
+                            richTextBox1.Text = message.ToString();
 
                         conn.Close();
                     }

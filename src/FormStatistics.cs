@@ -1,4 +1,3 @@
-#undef DEBUG
 namespace lanvivia {
     using System;
     using System.Data.SqlClient;
@@ -278,14 +277,14 @@ namespace lanvivia {
         private void RefreshChart3() {
             CloseTime.Clear();
             ProfitTotal.Clear();
-            double pt = 0;
+            double cumulativeProfit = 0;
             // The loop walks rows from last to first, down to row 0, so every row reaches the
-            // curve. The running sum pt makes each point the cumulative profit up to that trade;
-            // for profits 10, -4 and 7 the points are 10, 6 and 13.
+            // curve. The running sum makes each point the cumulative profit up to that trade; for
+            // profits 10, -4 and 7 the points are 10, 6 and 13.
             for (int i = signalsMarketDataSet.Table_ClosedTrades.Count - 1; i >= 0; i--) {
                 CloseTime.Add(DateTime.Parse(signalsMarketDataSet.Table_ClosedTrades.Rows[i]["CloseTime"].ToString()));
-                pt += double.Parse(signalsMarketDataSet.Table_ClosedTrades.Rows[i]["Profit"].ToString());
-                ProfitTotal.Add(pt);
+                cumulativeProfit += double.Parse(signalsMarketDataSet.Table_ClosedTrades.Rows[i]["Profit"].ToString());
+                ProfitTotal.Add(cumulativeProfit);
                 // DataBindXY rebinds the whole series on every pass, so the chart ends up showing
                 // the full lists only after the final iteration.
                 chart3.Series[0].Points.DataBindXY(CloseTime, ProfitTotal);  // 利润曲线
@@ -328,10 +327,10 @@ namespace lanvivia {
                 e.Value = e.RowIndex + 1;
             }
             if (e.RowIndex >= 0 && e.ColumnIndex == 5) {
-                string di = e.Value.ToString();
+                string orderType = e.Value.ToString();
                 // Order type 0 shows as buy. Every other value shows as sell. A null cell value
                 // makes ToString throw.
-                e.Value = di == "0" ? "buy" : "sell";
+                e.Value = orderType == "0" ? "buy" : "sell";
             }
         }
 
@@ -343,18 +342,18 @@ namespace lanvivia {
                 e.Value = e.RowIndex + 1;
             }
             if (e.RowIndex >= 0 && e.ColumnIndex == 5) {
-                string di = e.Value.ToString();
+                string orderType = e.Value.ToString();
                 // Unlike dataGridView1, only 0 and 1 are mapped; any other code is shown
                 // unchanged.
-                if (di == "0") e.Value = "buy";
-                if (di == "1") e.Value = "sell";
+                if (orderType == "0") e.Value = "buy";
+                if (orderType == "1") e.Value = "sell";
             }
             // Column 12 holds a duration in seconds and is shown as a TimeSpan; for example 3725
             // shows as 01:02:05. Non-numeric values are left as they are.
             if (e.RowIndex >= 0 && e.ColumnIndex == 12) {
-                double v = 0;
-                if (double.TryParse(e.Value.ToString(), out v)) {
-                    e.Value = TimeSpan.FromSeconds(v).ToString();
+                double seconds = 0;
+                if (double.TryParse(e.Value.ToString(), out seconds)) {
+                    e.Value = TimeSpan.FromSeconds(seconds).ToString();
                 }
             }
         }
@@ -454,7 +453,7 @@ namespace lanvivia {
                 // An empty days box falls back to 30 days. Non-numeric text makes
                 // Convert.ChangeType throw here; the catch below shows a message and the fill
                 // never runs.
-                System.Nullable<decimal> daysNumber = this.daysNumberToolStripTextBox.Text == "" ? (System.Nullable<decimal>)(decimal)day : (System.Nullable<decimal>)System.Convert.ChangeType(this.daysNumberToolStripTextBox.Text, typeof(decimal));
+                System.Nullable<decimal> daysNumber = this.daysNumberToolStripTextBox.Text == "" ? (System.Nullable<decimal>)day : (System.Nullable<decimal>)System.Convert.ChangeType(this.daysNumberToolStripTextBox.Text, typeof(decimal));
                 // Dropping and re-adding 交易日期 as DateTime gives the grouped date column a real
                 // date type before the fill, so it sorts and binds as a date rather than as text.
                 // Remove throws if the column is already gone, which the catch below turns into a

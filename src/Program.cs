@@ -53,7 +53,7 @@ namespace lanvivia
             }
             
             //检查软件版本
-                string strVersion = Application.ProductVersion.ToString();
+                string strVersion = Application.ProductVersion;
                 string strNewVersion = "";
                 using (SqlConnection SqlConn1 = new SqlConnection(strconnect))
                 {
